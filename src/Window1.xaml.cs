@@ -82,6 +82,7 @@ namespace Ticket207621_ChildGridValidation
             var childGrid = new GridViewTableDefinition();
             childGrid.Relation = new PropertyRelation("Attachments");
             this.RadGridView1.TableDefinition.ChildTableDefinitions.Add(childGrid);
+            this.RadGridView1.HierarchyChildTemplate = (DataTemplate)this.RadGridView1.Resources["ChildGridTemplate"];
         }
 
         /// <summary>

@@ -7,7 +7,7 @@ using System.Windows.Controls;
 namespace Telerik.Windows.Controls.GridView
 {
     /// <summary>
-    /// A grid of its ItemsSource rows.
+    /// A grid of its ItemsSource rows, each of which may show a child grid.
     /// </summary>
     public class GridViewDataControl : DataGrid
     {
@@ -27,6 +27,28 @@ namespace Telerik.Windows.Controls.GridView
         public GridViewTableDefinition TableDefinition
         {
             get { return this._tableDefinition; }
+        }
+
+        /// <summary>
+        /// Gets or sets the template of the child grid shown under the selected row.
+        /// </summary>
+        public DataTemplate HierarchyChildTemplate
+        {
+            get { return this.RowDetailsTemplate; }
+            set { this.RowDetailsTemplate = value; }
+        }
+
+        /// <summary>
+        /// Fills a row's child grid with the row item's child items.
+        /// </summary>
+        protected override void OnLoadingRowDetails(DataGridRowDetailsEventArgs e)
+        {
+            base.OnLoadingRowDetails(e);
+            GridViewDataControl childGrid = e.DetailsElement as GridViewDataControl;
+            if (childGrid != null && this.TableDefinition.ChildTableDefinitions.Count > 0)
+            {
+                childGrid.ItemsSource = this.TableDefinition.ChildTableDefinitions[0].Relation.GetChildItems(e.Row.Item);
+            }
         }
     }
 }
