@@ -17,7 +17,7 @@ namespace Telerik.Windows.Controls.GridView
         private GridViewTableDefinition _tableDefinition = new GridViewTableDefinition();
 
         /// <summary>
-        /// Raised to validate an edited cell value.
+        /// Raised when a cell edit is committed; an edit left invalid is not committed.
         /// </summary>
         public event EventHandler<GridViewCellValidatingEventArgs> CellValidating;
 
@@ -48,6 +48,27 @@ namespace Telerik.Windows.Controls.GridView
             if (childGrid != null && this.TableDefinition.ChildTableDefinitions.Count > 0)
             {
                 childGrid.ItemsSource = this.TableDefinition.ChildTableDefinitions[0].Relation.GetChildItems(e.Row.Item);
+            }
+        }
+
+        /// <summary>
+        /// Raises CellValidating with the typed value when a cell edit is committed, and keeps the
+        /// cell in edit when a handler leaves it invalid.
+        /// </summary>
+        protected override void OnCellEditEnding(DataGridCellEditEndingEventArgs e)
+        {
+            base.OnCellEditEnding(e);
+            TextBox editor = e.EditingElement as TextBox;
+            if (e.EditAction == DataGridEditAction.Commit && this.CellValidating != null && editor != null)
+            {
+                GridViewCellValidatingEventArgs args = new GridViewCellValidatingEventArgs();
+                args.NewValue = editor.Text;
+                args.IsValid = true;
+                this.CellValidating(this, args);
+                if (!args.IsValid)
+                {
+                    e.Cancel = true;
+                }
             }
         }
     }
