@@ -1,6 +1,3 @@
-using System.Windows;
-using System.Windows.Controls;
-
 namespace Ticket207621_ChildGridValidation
 {
     /// <summary>
