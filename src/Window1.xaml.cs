@@ -85,7 +85,7 @@ namespace Ticket207621_ChildGridValidation
 
         /// <summary>
         /// Handles validation for every edited cell of the grid that raises it. The XAML wires it
-        /// to the child grid template, so attachment cells are checked too. A value is accepted
+        /// to the child grid template, so only attachment cells are checked. A value is accepted
         /// only when it is a non-empty string starting with "C:\". Null, empty or non-string values
         /// always fail.
         /// </summary>
@@ -96,8 +96,7 @@ namespace Ticket207621_ChildGridValidation
             string input = e.NewValue as string;
             if (!string.IsNullOrEmpty(input))
             {  
-                // The comparison is ordinal-insensitive to nothing: it is culture-sensitive and
-                // case-sensitive, so "c:\" is rejected.
+                // The comparison is culture-sensitive and case-sensitive, so "c:\" is rejected.
                 if (input.StartsWith("C:\\"))
                 {
                     e.IsValid = true;
